@@ -91,8 +91,8 @@ namespace CSI
 
         /// <summary>
         /// Builds an 8x8 array. Row 0 and column 0 hold the ADFGVX headers, and cells [1..6,1..6]
-        /// hold the 36 symbols: first the key letters, then the unused letters, then the digits 0
-        /// to 9. For example, a key of 3 distinct letters gives 3 + 23 + 10 = 36 symbols. The fill
+        /// hold the 36 symbols: first the key characters, then the unused letters, then the unused
+        /// digits. For example, a key of 3 distinct letters gives 3 + 23 + 10 = 36 symbols. The fill
         /// reads exactly 36 entries, so a shorter list throws here.
         /// </summary>
         private char[,] creareMatriceSubstitutie(List<char> cheie1, List<char> alfabet)
@@ -110,11 +110,12 @@ namespace CSI
                 if (!alfabettemp.Contains(alfabet[i]))
                     alfabettemp.Add(alfabet[i]);
             }
-            // adaugare cifre pe urmatoarele pozitii , cifrele fiind toate diferite in acest caz 
+            // adaugare cifre pe urmatoarele pozitii , fara cifrele deja introduse din cheie
             for (i = 0; i <= 9; i++)
             {
                 char cifra = (char)('0' + i);
-                alfabettemp.Add(cifra);
+                if (!alfabettemp.Contains(cifra))
+                    alfabettemp.Add(cifra);
             }
             // introducere in matricea relalta
             char[,] matriceSubstitutie = new char[8, 8];

@@ -81,11 +81,12 @@ namespace CSI
                 if (!alfabettemp.Contains(alfabet[i]))
                     alfabettemp.Add(alfabet[i]);
             }
-            // adaugare cifre pe urmatoarele pozitii , cifrele fiind toate diferite in acest caz 
+            // adaugare cifre pe urmatoarele pozitii , fara cifrele deja introduse din cheie
             for (i = 0; i <= 9; i++)
             {
                 char cifra = (char)('0' + i);
-                alfabettemp.Add(cifra);
+                if (!alfabettemp.Contains(cifra))
+                    alfabettemp.Add(cifra);
             }
             // introducere in matricea relalta
             char[,] matriceSubstitutie = new char[8, 8];

@@ -1,6 +1,20 @@
 using System;
 using System.Windows.Forms;
 using WindowsFormsApplication1.Properties;
+using CriptareCezar = CSI_Algoritmi.frmCaesarCriptare;
+using FisierCriptareCezar = CSI_Algoritmi.frmCaesarCriptare;
+using DecriptareCezar = CSI_Algoritmi.frmCaesarDecriptare;
+using FisierDecriptareCezar = CSI_Algoritmi.frmCaesarDecriptare;
+using CriptarePlayfair = CSI_Algoritmi.frmPlayfairCriptare;
+using FisierCriptarePlayfair = CSI_Algoritmi.frmPlayfairCriptare;
+using DecriptarePlayfair = CSI_Algoritmi.frmPlayfairDecriptare;
+using FisierDecriptarePlayfair = CSI_Algoritmi.frmPlayfairDecriptare;
+using ADFGVX = CSI_Algoritmi.frmADFGVXCriptare;
+using FisierADFGVX = CSI_Algoritmi.frmADFGVXCriptare;
+using Homophonic1 = Caesar.Homophonic_Criptare;
+using FisierHomophonic1 = Caesar.Homophonic_Criptare;
+using Homophonic2 = Laborator1.Homophonic_criptare;
+using FisierHomophonic2 = Laborator1.Homophonic_criptare;
 
 namespace WindowsFormsApplication1
 {

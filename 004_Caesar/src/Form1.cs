@@ -1,5 +1,25 @@
 using System;
 using System.Windows.Forms;
+using Criptare_Caesar = CSI_Algoritmi.frmCaesarCriptare;
+using Criptare_Cezar_fisier = CSI_Algoritmi.frmCaesarCriptare;
+using Decriptare_Caesar = CSI_Algoritmi.frmCaesarDecriptare;
+using Decriptare_Cezar_fisier = CSI_Algoritmi.frmCaesarDecriptare;
+using PlayfairC = CSI_Algoritmi.frmPlayfairCriptare;
+using Criptare_Playfair_fisier = CSI_Algoritmi.frmPlayfairCriptare;
+using PlayfairD = CSI_Algoritmi.frmPlayfairDecriptare;
+using Decriptare_Playfair_fisier = CSI_Algoritmi.frmPlayfairDecriptare;
+using ADFGVX_Criptare = CSI_Algoritmi.frmADFGVXCriptare;
+using ADFGVX_Criptare_fis = CSI_Algoritmi.frmADFGVXCriptare;
+using ADFGVX_Decriptare = CSI_Algoritmi.frmADFGVXDecriptare;
+using ADFGVX_Decriptare_fis = CSI_Algoritmi.frmADFGVXDecriptare;
+using Cript_Homophonic_fis = Caesar.Homophonic_Criptare;
+using Homophonic_Decriptare = CSI.Homophonic_decript;
+using ACA_Homopho_Criptare = Laborator1.Homophonic_criptare;
+using ACA_Homopho_Cript_fis = Laborator1.Homophonic_criptare;
+using ACA_Homopho_Decriptare = Laborator1.Homophonic_decriptare;
+using ACA_Homopho_Decript_fis = Laborator1.Homophonic_decriptare;
+using Criptare_Enigma = CSI_Algoritmi.frmEnigmaCriptare;
+using Criptare_Enigma_fisier = CSI_Algoritmi.frmEnigmaCriptare;
 
 namespace Caesar
 {

@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using frmACAHomophonicCriptare = Laborator1.Homophonic_criptare;
+using frmACAHomophonicDecriptare = Laborator1.Homophonic_decriptare;
 
 namespace CSI_Algoritmi
 {

@@ -1,6 +1,6 @@
-namespace Laborator_1
+namespace Laborator1
 {
-    using Laborator_1;
+    using Laborator1;
     using System;
     using System.ComponentModel;
     using System.Drawing;

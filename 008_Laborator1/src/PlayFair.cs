@@ -1,4 +1,4 @@
-namespace Laborator_1
+namespace Laborator1
 {
     using System;
     using System.Linq;

@@ -1,5 +1,13 @@
 using System;
 using System.Windows.Forms;
+using Criptare = CSI_Algoritmi.frmCaesarCriptare;
+using Decriptare = CSI_Algoritmi.frmCaesarDecriptare;
+using Playfar_criptare = CriptingTool.Playfair;
+using Playfair_decriptare = CriptingTool.Playfair;
+using ADFGVX_criptare = CSI.ADFGVX_cript;
+using ADFGVX_decriptare = CSI.ADFGVX_decript;
+using Enigma_criptare = CSI_Algoritmi.frmEnigmaCriptare;
+using Enigma_decriptare = CSI_Algoritmi.frmEnigmaCriptare;
 
 namespace Laborator1
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.IO;
+using CSI_Algoritmi;
 
 namespace Laborator1
 {
@@ -50,7 +51,7 @@ namespace Laborator1
             }
             else
             {
-                file.WriteLine(Algoritmi.Criptare_Homophonic(rbPT.Text,rbKey.Text));
+                file.WriteLine(Algoritmi.ACAHomophonicCriptare(rbPT.Text,rbKey.Text));
 
                 rbPT.Text = "";
                 rbKey.Text = "";

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using CSI_Algoritmi;
 
 namespace Laborator1
 {
@@ -48,7 +49,7 @@ namespace Laborator1
             }
             else
             {
-                file.WriteLine(Algoritmi.Decriptare_Homophonic(rb_CT.Text,rbKey.Text));
+                file.WriteLine(Algoritmi.ACAHomophonicDecriptare(rb_CT.Text,rbKey.Text));
 
                 rb_CT.Text = "";
                 rbKey.Text = "";

@@ -1,5 +1,13 @@
 using System;
 using System.Windows.Forms;
+using HomophonicCriptare = Laborator1.Homophonic_criptare;
+using HomophonicDecriptare = Laborator1.HomophonicDecriptare;
+using PlayfairCriptare = Playfair.playfair_criptare;
+using PlayfairDecriptare = Playfair.playfair_criptare;
+using ADFGVX_Criptare = CSI.ADFGVX_cript;
+using ADFGVX_Decriptare = CSI.ADFGVX_decript;
+using Enigma_Criptare = CSI_Algoritmi.frmEnigmaCriptare;
+using Cezar = CSI_Algoritmi.frmCaesarCriptare;
 
 namespace Tema2
 {
