@@ -111,6 +111,8 @@ namespace Security.Tests
             var menu = new Tema2.Form1();
             AssertOpens(menu, typeof(Laborator1.Homophonic_criptare), "Algoritmi de criptare", "Homophonic", "Criptare");
             AssertOpens(menu, typeof(Laborator1.HomophonicDecriptare), "Algoritmi de criptare", "Homophonic", "Decriptare");
+            AssertOpens(menu, typeof(Playfair.playfair_criptare), "Algoritmi de criptare", "Playfair", "Criptare");
+            AssertOpens(menu, typeof(Playfair.playfair_criptare), "Algoritmi de criptare", "Playfair", "Decriptare");
             AssertOpens(menu, typeof(CSI.ADFGVX_cript), "Algoritmi de criptare", "ADFGVX", "Criptare");
             AssertOpens(menu, typeof(CSI.ADFGVX_decript), "Algoritmi de criptare", "ADFGVX", "Decriptare");
             AssertOpens(menu, typeof(CSI_Algoritmi.frmEnigmaCriptare), "Algoritmi de criptare", "Enigma", "Criptare");

@@ -38,5 +38,23 @@ namespace Security.Tests
             Ui.Type(criptare, "initialPTxtB", "");
             Assert.Equal(new[] { "Căsuța text este goală. Trebuie să introduci un text!" }, Ui.Answering(() => Ui.Click(criptare, "cripteazaPBtn")));
         }
+
+        [Fact]
+        public void PlayfairOfPart010OpensWithItsSampleTextAndDecryptsWhatItEncrypts()
+        {
+            var menu = new Tema2.Form1();
+            Form screen = Ui.Open(menu, "Algoritmi de criptare", "Playfair", "Criptare");
+            Assert.Equal("Meet me at the old bridge after the rain stops", Ui.Text(screen, "txt_in"));
+
+            Ui.Type(screen, "txt_in", "Hide the gold, Jo");
+            Ui.Type(screen, "txt_cheie", "playfair example");
+            Ui.Click(screen, "button1");
+            string ct = Ui.Text(screen, "txt_fin");
+            Assert.StartsWith("BMODZBXDNA", ct);
+
+            Ui.Type(screen, "txt_in", ct);
+            Ui.Click(screen, "button2");
+            Assert.Equal("HIDETHEGOLDIOX", Ui.Text(screen, "txt_fin"));
+        }
     }
 }
