@@ -69,5 +69,31 @@ namespace Security.Tests
             Assert.Equal(new[] { "ATTACKATDAWN", "HELLOWORLD" }, File.ReadAllLines(output));
             Assert.Equal(new[] { "Operatia s-a incheiat cu succes. Verificati continutul fisierului " + output + "!" }, messages);
         }
+
+        [Fact]
+        public void HomophonicCodesDecryptBackToTheText()
+        {
+            var menu = new Caesar.Form1();
+            Form criptare = Ui.Open(menu, "CSI", "Homophonic", "Criptare");
+            Ui.Type(criptare, "txtPT", "Attack at dawn");
+            Ui.Click(criptare, "btnCripteaza");
+            string codes = Ui.Text(criptare, "txtCT");
+            Assert.Matches("^[0-9]{24}$", codes);
+
+            Form decriptare = Ui.Open(menu, "CSI", "Homophonic", "Decriptare");
+            Ui.Type(decriptare, "txtText", codes);
+            Ui.Click(decriptare, "btnDecripteaza");
+            Assert.Equal("ATTACKATDAWN", Ui.Text(decriptare, "txtRezultat"));
+
+            // White space between codes stands for one space between words.
+            Ui.Type(decriptare, "txtText", " 06 \r\n  1431 ");
+            Ui.Click(decriptare, "btnDecripteaza");
+            Assert.Equal("E TT", Ui.Text(decriptare, "txtRezultat"));
+
+            Ui.Type(decriptare, "txtText", "061");
+            var messages = Ui.Answering(() => Ui.Click(decriptare, "btnDecripteaza"));
+            Assert.StartsWith("Nu ati introdus date corecte!", messages.Single());
+            Assert.Equal("E TT", Ui.Text(decriptare, "txtRezultat"));
+        }
     }
 }

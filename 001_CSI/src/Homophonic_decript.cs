@@ -23,10 +23,11 @@ namespace CSI {
         }
 
         /// <summary>
-        /// Left empty, so pressing the button currently changes nothing on the form.
+        /// Decrypts the codes in txtText into txtRezultat.
         /// </summary>
         private void btnDecripteaza_Click(object sender, EventArgs e)
         {
+            Decrypt_Homophonic();
         }
 
         /// <summary>
