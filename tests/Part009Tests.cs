@@ -43,7 +43,8 @@ namespace Security.Tests
             Assert.Equal("", Ui.Text(criptare, "rbPT"));
 
             Form decriptare = Ui.Open(menu, "CSI", "ACA Homophonic", "Decriptare");
-            Ui.Type(decriptare, "rb_CT", codes);
+            Ui.Answering(() => Ui.Click(decriptare, "btnAlegeFis"), Path.Combine(folder, "homophonic_criptare.txt"));
+            Assert.Equal(codes, Ui.Text(decriptare, "rb_CT").Trim());
             Ui.Type(decriptare, "rbKey", "THIS");
             Ui.Click(decriptare, "btnDecripteaza");
             Assert.Equal("IUMPOVER", File.ReadAllText("homophonic_decriptare.txt").Trim());
