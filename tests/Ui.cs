@@ -64,8 +64,7 @@ namespace Security.Tests
         /// <summary>
         /// Runs action; each file dialog that it opens is answered with the next of files (null
         /// takes the name that the dialog proposes), and each message box is answered with its
-        /// first button. Returns the
-        /// texts of the message boxes.
+        /// first button. Returns the texts of the message boxes.
         /// </summary>
         public static List<string> Answering(Action action, params string[] files)
         {
