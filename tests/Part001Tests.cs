@@ -55,7 +55,7 @@ namespace Security.Tests
             var menu = new Caesar.Form1();
             string folder = TempFolder.Make();
             string input = Path.Combine(folder, "mesaj.txt");
-            File.WriteAllLines(input, new[] { "Attack at dawn", "Hello World" });
+            File.WriteAllLines(input, new[] { "Attack at dawn", "Hello Sally" });
 
             Form criptare = Ui.Open(menu, "CSI", "Homophonic", "Criptare din fisier");
             Ui.Answering(() => Ui.Click(criptare, "btnFisier"), input, null);
@@ -66,7 +66,7 @@ namespace Security.Tests
             Form decriptare = Ui.Open(menu, "CSI", "Homophonic", "Decriptare din fisier");
             var messages = Ui.Answering(() => Ui.Click(decriptare, "btnFisier"), Path.Combine(folder, "mesaj_criptat.txt"), null);
             string output = Path.Combine(folder, "mesaj_criptat_decriptat.txt");
-            Assert.Equal(new[] { "ATTACKATDAWN", "HELLOWORLD" }, File.ReadAllLines(output));
+            Assert.Equal(new[] { "ATTACKATDAWN", "HELLOSALLY" }, File.ReadAllLines(output));
             Assert.Equal(new[] { "Operatia s-a incheiat cu succes. Verificati continutul fisierului " + output + "!" }, messages);
         }
 
@@ -75,25 +75,25 @@ namespace Security.Tests
         {
             var menu = new Caesar.Form1();
             Form criptare = Ui.Open(menu, "CSI", "Homophonic", "Criptare");
-            Ui.Type(criptare, "txtPT", "Attack at dawn");
+            Ui.Type(criptare, "txtPT", "Shall we sail");
             Ui.Click(criptare, "btnCripteaza");
             string codes = Ui.Text(criptare, "txtCT");
-            Assert.Matches("^[0-9]{24}$", codes);
+            Assert.Matches("^[0-9]{22}$", codes);
 
             Form decriptare = Ui.Open(menu, "CSI", "Homophonic", "Decriptare");
             Ui.Type(decriptare, "txtText", codes);
             Ui.Click(decriptare, "btnDecripteaza");
-            Assert.Equal("ATTACKATDAWN", Ui.Text(decriptare, "txtRezultat"));
+            Assert.Equal("SHALLWESAIL", Ui.Text(decriptare, "txtRezultat"));
 
             // White space between codes stands for one space between words.
-            Ui.Type(decriptare, "txtText", " 06 \r\n  1431 ");
+            Ui.Type(decriptare, "txtText", " 17 \r\n  04 21 ");
             Ui.Click(decriptare, "btnDecripteaza");
-            Assert.Equal("E TT", Ui.Text(decriptare, "txtRezultat"));
+            Assert.Equal("S H L", Ui.Text(decriptare, "txtRezultat"));
 
             Ui.Type(decriptare, "txtText", "061");
             var messages = Ui.Answering(() => Ui.Click(decriptare, "btnDecripteaza"));
             Assert.StartsWith("Nu ati introdus date corecte!", messages.Single());
-            Assert.Equal("E TT", Ui.Text(decriptare, "txtRezultat"));
+            Assert.Equal("S H L", Ui.Text(decriptare, "txtRezultat"));
         }
     }
 }

@@ -80,13 +80,18 @@ namespace CSI {
                     tabel.Add(tabel_intermediar);
 
                     tabel_intermediar =            new substitutie();
-                    tabel_intermediar.litera =     'H';
+                    tabel_intermediar.litera =     'S';
                     tabel_intermediar.numere =     new int []{17, 28, 63, 74, 89};
                     tabel.Add(tabel_intermediar);
 
                     tabel_intermediar =            new substitutie();
-                    tabel_intermediar.litera =     'L';
+                    tabel_intermediar.litera =     'H';
                     tabel_intermediar.numere =     new int[] {4, 8, 27, 64};
+                    tabel.Add(tabel_intermediar);
+
+                    tabel_intermediar =            new substitutie();
+                    tabel_intermediar.litera =     'L';
+                    tabel_intermediar.numere =     new int[] {21, 40, 65, 82};
                     tabel.Add(tabel_intermediar);
 
                     tabel_intermediar =            new substitutie();

@@ -95,7 +95,7 @@ namespace Caesar
         /// <summary>
         /// Each letter becomes one two-digit code picked at random from its list, so the same
         /// plaintext encrypts differently each time. Frequent letters get more codes to flatten
-        /// letter frequencies. Digits and the letter S have no case and are dropped silently.
+        /// letter frequencies. Digits have no case and are dropped silently.
         /// </summary>
         public static string Encrypt_Homophonic(string textc)
         {
@@ -155,16 +155,23 @@ namespace Caesar
                             text += aux[GenerareAleatorieNumar(aux.Length)];
                             break;
                         }
-                    case "H":
+                    case "S":
                         {
                             string[] aux = { "17", "28", "63", "74", "89" };
 
                             text += aux[GenerareAleatorieNumar(aux.Length)];
                             break;
                         }
-                    case "L":
+                    case "H":
                         {
                             string[] aux = { "04", "08", "27", "64"};
+
+                            text += aux[GenerareAleatorieNumar(aux.Length)];
+                            break;
+                        }
+                    case "L":
+                        {
+                            string[] aux = { "21", "40", "65", "82" };
 
                             text += aux[GenerareAleatorieNumar(aux.Length)];
                             break;
@@ -311,10 +318,9 @@ namespace Caesar
             aux[4, 0] = "A"; aux[4, 1] = "18"; aux[4, 2] = "19"; aux[4, 3] = "20"; aux[4, 4] = "36"; aux[4, 5] = "55"; aux[4, 6] = "62"; aux[4, 7] = "76"; aux[4, 8] = "87";
             aux[5, 0] = "N"; aux[5, 1] = "02"; aux[5, 2] = "37"; aux[5, 3] = "38"; aux[5, 4] = "59"; aux[5, 5] = "61"; aux[5, 6] = "69"; aux[5, 7] = "70";
             aux[6, 0] = "R"; aux[6, 1] = "09"; aux[6, 2] = "26"; aux[6, 3] = "39"; aux[6, 4] = "60"; aux[6, 5] = "75"; aux[6, 6] = "88";
-            // Row 7 is left without a letter; every cell in it stays "0", so it never matches a
-            // pair.
-            aux[8, 0] = "H"; aux[8, 1] = "17"; aux[8, 2] = "28"; aux[8, 3] = "63"; aux[8, 4] = "74"; aux[8, 5] = "89";
-            aux[9, 0] = "L"; aux[9, 1] = "04"; aux[9, 2] = "08"; aux[9, 3] = "27"; aux[9, 4] = "64"; 
+            aux[7, 0] = "S"; aux[7, 1] = "17"; aux[7, 2] = "28"; aux[7, 3] = "63"; aux[7, 4] = "74"; aux[7, 5] = "89";
+            aux[8, 0] = "H"; aux[8, 1] = "04"; aux[8, 2] = "08"; aux[8, 3] = "27"; aux[8, 4] = "64";
+            aux[9, 0] = "L"; aux[9, 1] = "21"; aux[9, 2] = "40"; aux[9, 3] = "65"; aux[9, 4] = "82"; 
             aux[10, 0] = "D"; aux[10, 1] = "05"; aux[10, 2] = "29"; aux[10, 3] = "66";
             aux[11, 0] = "U"; aux[11, 1] = "07"; aux[11, 2] = "22"; aux[11, 3] = "91";
             aux[12, 0] = "C"; aux[12, 1] = "23"; aux[12, 2] = "44"; aux[12, 3] = "92";
@@ -332,7 +338,6 @@ namespace Caesar
             aux[24, 0] = "Q"; aux[24, 1] = "90";
             aux[25, 0] = "Z"; aux[25, 1] = "46";
             // Stepping by two with the bound Length-1 makes the last pair end at the final digit.
-            // A pair with no matching code, such as "21", adds nothing to the output.
             for(int i=0; i<textp.Length-1; i+=2)
             {
                 string nr = textp[i] + "" + textp[i + 1];
