@@ -17,18 +17,24 @@ namespace Security.Tests
         {
             var menu = new Laborator1.Form1();
             Form criptare = Ui.Open(menu, "PLAYFAIR", "Criptare");
-            Ui.Type(criptare, "initialPTxtB", "Hide the gold");
-            Ui.Type(criptare, "cheieTxtB", "playfair example");
-            Ui.Click(criptare, "cripteazaPBtn");
-            string ct = Ui.Text(criptare, "finalPTxtB");
-            Assert.StartsWith(" BMODZBXDNA", ct);
-            Assert.Equal(13, ct.Length);
-
             Form decriptare = Ui.Open(menu, "PLAYFAIR", "Decriptare");
-            Ui.Type(decriptare, "initialPTxtB", ct.Trim());
-            Ui.Type(decriptare, "cheieTxtB", "playfair example");
-            Ui.Click(decriptare, "decripteazaPBtn");
-            Assert.Equal("hidethegoldb", Ui.Text(decriptare, "finalPTxtB"));
+            string Run(Form screen, string button, string text, string key)
+            {
+                Ui.Type(screen, "initialPTxtB", text);
+                Ui.Type(screen, "cheieTxtB", key);
+                Ui.Click(screen, button);
+                return Ui.Text(screen, "finalPTxtB");
+            }
+            string RoundTrip(string text, string key) => Run(decriptare, "decripteazaPBtn", Run(criptare, "cripteazaPBtn", text, key), key);
+
+            // A last single letter is completed by a 'B'; an even text gets no extra pair.
+            Assert.Equal("BMODZBXDNAGC", Run(criptare, "cripteazaPBtn", "Hide the gold", "playfair example"));
+            Assert.Equal("hidethegoldb", Run(decriptare, "decripteazaPBtn", "BMODZBXDNAGC", "playfair example"));
+            Assert.Equal("DCCDSADCKBVO", Run(criptare, "cripteazaPBtn", "Attack at dawn", "Secret key"));
+            Assert.Equal("attackatdawn", Run(decriptare, "decripteazaPBtn", "DCCDSADCKBVO", "Secret key"));
+            // The X put between repeated letters goes again; an X of the text stays.
+            Assert.Equal("balloon", RoundTrip("Balloon", "playfair example"));
+            Assert.Equal("boxesb", RoundTrip("Boxes", "playfair example"));
 
             Ui.Type(decriptare, "initialPTxtB", "bmod");
             var messages = Ui.Answering(() => Ui.Click(decriptare, "decripteazaPBtn"));

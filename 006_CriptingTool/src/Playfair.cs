@@ -125,8 +125,7 @@ namespace CriptingTool
         private string criptarePlayfair(string text, char[,] cheie)
         {
             char litera1, litera2;
-            // The result always starts with a space, and that space reaches the output box.
-            string mesaj = " ";
+            string mesaj = "";
 
             // Positions are not reset between pairs, so a letter missing from the grid keeps the
             // row and column of the previous match.
@@ -203,7 +202,7 @@ namespace CriptingTool
             for (int i = 0; i < s.Length - 1; i++)
             {
                 //tratam cazul "xAxB" sa devina "xAB"
-                if (i > 3 && s[i] == s[i - 3] && s[i - 2] == 'X' && s[i + 1] == 'Z') 
+                if (i > 3 && Char.IsLetter(s[i]) && s[i] == s[i - 3] && s[i - 2] == 'X' && s[i + 1] == 'Z') 
                 {
                     s = s.Remove(i + 1, 1);
                     s = s.Replace(" ", "");
@@ -213,7 +212,7 @@ namespace CriptingTool
             //tratam cazul "AXAB" sa devina "ABAB"
             for (int i = 0; i < s.Length - 3; i++)
             {
-                if (s[i] == s[i + 3] && s[i + 1] == 'X')
+                if (Char.IsLetter(s[i]) && s[i] == s[i + 3] && s[i + 1] == 'X')
                 {
                     s = s.Remove(i + 1, 1);
                     s = s.Replace(" ", "");
@@ -320,9 +319,8 @@ namespace CriptingTool
                 text = text.Replace("J", "I");
                 text = grupuri2Litere(text);
                 text = trateazaCupluriDublura(text);
-                // 'B' is added whenever the grouped text is longer than one character. When the
-                // last group is a single letter, the 'B' completes that pair.
-                if (text.Length - 1 != 0)
+                // 'B' is added only when the last group is a single letter, to complete that pair.
+                if (text.Length % 3 == 1)
                 {
                     //pentru cuplu format din litere diferite
                     text += 'B';
