@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Caesar;
+using CSI_Algoritmi;
 
 namespace CSI
 {
@@ -16,15 +17,8 @@ namespace CSI
         /// </summary>
         public string prelucrare(string text, bool spatii, bool majuscule, bool cifre)
         {
-            if (majuscule)
-                text = text.ToUpper();
-            string rez = "";
-            foreach (char c in text)
-            {
-                if ((c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z') || (cifre && c >= '0' && c <= '9') || (spatii && c == ' '))
-                    rez += c;
-            }
-            return rez;
+            string permise = Algoritmi.upperChars + Algoritmi.upperChars.ToLower() + (cifre ? Algoritmi.digits : "") + (spatii ? " " : "");
+            return Algoritmi.filterChars(text, permise, majuscule);
         }
 
         /// <summary>
