@@ -113,27 +113,31 @@ namespace CriptDecriptCezar
             T = createPairs(T);
             Random rand = new Random();
             // Each doubled letter within a pair gets a random 'X' or 'Z' after its first letter,
-            // and then the spaces are rebuilt, which shifts the later pairs. For example,
-            // "BALLOON" becomes "BA LX LO ON". The condition re-reads T.Length, so the inserted
-            // letters are also scanned.
-            for (int i = 0; i < T.Length - 2; i++)
+            // the other one for a doubled 'X' or 'Z', and then the spaces are rebuilt, which
+            // shifts the later pairs. For example, "BALLOON" becomes "BA LX LO ON". The condition
+            // re-reads T.Length, so the inserted letters and the last pair are also scanned.
+            for (int i = 0; i < T.Length - 1; i++)
             {
                 if (T[i].Equals(T[i+1]))
                 {
-                    int tmp = rand.Next(2);
+                    int tmp = T[i] == 'X' ? 0 : T[i] == 'Z' ? 1 : rand.Next(2);
                     T = T.Insert(i+1, tmp == 1 ? "X" : "Z");
                     T = removeSpaces(T);
                     T = createPairs(T);
                 }
             }
-            // Runs only when the last group is a lone letter after a space, e.g. "AB C" becomes
-            // "AB CQ". The random value 0..24 skips index 9, which is 'J', so the filler is never
-            // 'J'.
-            if (!T[T.Length-1].Equals(' ') && T[T.Length-2].Equals(' '))
+            // Runs only when the last group is a lone letter, e.g. "AB C" becomes "AB CQ". The
+            // random value 0..24 skips index 9, which is 'J', so the filler is never 'J', and it
+            // is drawn again when it equals the lone letter.
+            if (T.Length % 3 == 1)
             {
-                int rNr = rand.Next(25);
-                if (rNr >= 9)
-                    rNr++;
+                int rNr;
+                do
+                {
+                    rNr = rand.Next(25);
+                    if (rNr >= 9)
+                        rNr++;
+                } while (T[T.Length - 1].Equals((char)(rNr + 65)));
                 T = T.Insert(T.Length, ((char)(rNr + 65)).ToString());
             }
             

@@ -23,7 +23,12 @@ namespace Proiect
             string CT = string.Empty;
 
             //verify for correct T & for correct Key1 & Key2
-            prepareTextandKeys(ref T, ref KEY1, ref KEY2);
+            CT = prepareTextandKeys(ref T, ref KEY1, ref KEY2);
+
+            // Only an empty KEY2 stops encryption; a text that does not fill the last row is padded.
+            if (KEY2.Length == 0)
+                return CT + "*";
+            CT = string.Empty;
 
             //set PreCriptingTable with nr-relation  & KEY1
             PreCriptingTable(KEY1);
@@ -97,8 +102,8 @@ namespace Proiect
                             Random rnd = new Random();
                             criptingTable[i, k] = position[rnd.Next(position.Count)];
                         }
-                // Ranks come from the sorted key letters; IndexOf finds the first match, so
-                // repeated key letters share one row.
+                // Ranks come from the sorted key letters; KEY2 holds no repeats, so IndexOf finds
+                // each row.
                 for (int i = 0; i < KEY2.Length; ++i)
                     criptingTable[KEY2.IndexOf(order[i]), tLength - 1] = (i + 1).ToString();
 
@@ -150,7 +155,8 @@ namespace Proiect
         {
             for (int i = T.Length - 1; i >= 0; --i)
                 if (T[i] < 'A' || T[i] > 'Z')
-                    T = T.Remove(i, 1);
+                    if (!char.IsDigit(T[i]))
+                        T = T.Remove(i, 1);
 
             for (int i = KEY1.Length - 1; i >= 0; --i)
                 if (KEY1[i] < 'A' || KEY1[i] > 'Z')
@@ -164,9 +170,12 @@ namespace Proiect
                 if (KEY2[i] < 'A' || KEY2[i] > 'Z')
                     KEY2 = KEY2.Remove(i, 1);
 
+            // Repeated letters are removed as in KEY1, so every row gets its own rank.
+            KEY2 = new string(KEY2.ToCharArray().Distinct().ToArray());
+
             // Decryption needs the text length to divide evenly by the KEY2 length, so every row
-            // is full.
-            if ((T.Length) % (KEY2.Length) != 0)
+            // is full; an empty KEY2 gives no rows at all.
+            if (KEY2.Length == 0 || (T.Length) % (KEY2.Length) != 0)
                 return "Is the message or key 2 correct?";
 
             return string.Empty;
@@ -182,6 +191,9 @@ namespace Proiect
             //verify for correct T & for correct Key1 & Key2
             CT = prepareTextandKeys(ref T, ref KEY1, ref KEY2);
 
+            // Each letter must be one of the six labels of the square.
+            if (CT == string.Empty && T.Any(c => !position.ContainsValue(c.ToString())))
+                CT = "Is the message or key 2 correct?";
             if (CT != string.Empty)
                 return CT + "*";
 

@@ -21,9 +21,12 @@ namespace CriptDecriptCezar.Forms
             string key = _KEY2.ToUpper();
             string inputP = _PT.ToUpper();
             string outputSign = string.Empty;
-            // The returned message is not used here, so encryption goes on even when the text
-            // length is not a multiple of the second key length.
-            prepareTextandKeys(ref inputP, ref outputP, ref key);
+            // Only an empty second key stops encryption; a text whose length is not a multiple
+            // of the second key length is padded below.
+            outputSign = prepareTextandKeys(ref inputP, ref outputP, ref key);
+            if (key.Length == 0)
+                return outputSign + "*";
+            outputSign = string.Empty;
 
             Forms.ADFGVXCriptingTable.PreCriptingTable(outputP);
 
@@ -126,7 +129,7 @@ namespace CriptDecriptCezar.Forms
             // Walks backwards so that removing a character does not shift indices not yet visited.
             for (int i = T.Length - 1; i >= 0; i--)
             {
-                if (T[i] < 'A' || T[i] > 'Z')
+                if ((T[i] < 'A' || T[i] > 'Z') && !Char.IsDigit(T[i]))
                 {
                     T = T.Remove(i, 1);
                 }
@@ -149,8 +152,9 @@ namespace CriptDecriptCezar.Forms
                     KEY2 = KEY2.Remove(i, 1);
                 }
             }
-            // An empty second key makes this modulo throw DivideByZeroException.
-            if(T.Length % KEY2.Length != 0)
+            // Repeated letters are dropped as in the first key, so every row gets its own rank.
+            KEY2 = new string(KEY2.ToCharArray().Distinct().ToArray());
+            if(KEY2.Length == 0 || T.Length % KEY2.Length != 0)
                 return "Is the message or key 2 correct?";
             return string.Empty;
         }
@@ -162,6 +166,9 @@ namespace CriptDecriptCezar.Forms
             string inputS = _CT.ToUpper();
             string outputSign = string.Empty;
             outputSign = prepareTextandKeys(ref inputS, ref outputP, ref key);
+            // Each letter must be one of the six labels of the square.
+            if (outputSign == string.Empty && inputS.Any(c => !position.ContainsValue(c.ToString())))
+                outputSign = "Is the message or key 2 correct?";
             // The trailing asterisk marks the returned text as an error message rather than
             // plaintext.
             if (outputSign != string.Empty)
