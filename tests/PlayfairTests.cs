@@ -4,7 +4,10 @@ using Xunit;
 
 namespace Security.Tests
 {
-    /// <summary>The Playfair screens of parts 006 and 010, as the menus of 009 and 012 open them.</summary>
+    /// <summary>
+    /// The Playfair screens of parts 006 and 010, as the menus of 009 and 012 open them, and 008's
+    /// Playfair key.
+    /// </summary>
     public class PlayfairTests : IDisposable
     {
         public void Dispose()
@@ -35,11 +38,15 @@ namespace Security.Tests
             // The X put between repeated letters goes again; an X of the text stays.
             Assert.Equal("balloon", RoundTrip("Balloon", "playfair example"));
             Assert.Equal("boxesb", RoundTrip("Boxes", "playfair example"));
+            Assert.Equal("xzxb", RoundTrip("xx", "playfair example"));
+            // Letters with diacritics have no cell in the grid and are left out, of the key too.
+            Assert.Equal("BMODZBXDNAGC", Run(criptare, "cripteazaPBtn", "Hide the goldă", "playfair exampleș"));
 
             Ui.Type(decriptare, "initialPTxtB", "bmod");
             var messages = Ui.Answering(() => Ui.Click(decriptare, "decripteazaPBtn"));
             Assert.Equal(new[] { "Textul introdus este invalid.Trebuie să introduci un text format doar litere capitale!" }, messages);
             Assert.Equal("", Ui.Text(decriptare, "initialPTxtB"));
+            Assert.Equal("xzxb", Ui.Text(decriptare, "finalPTxtB"));
 
             Ui.Type(criptare, "initialPTxtB", "");
             Assert.Equal(new[] { "Căsuța text este goală. Trebuie să introduci un text!" }, Ui.Answering(() => Ui.Click(criptare, "cripteazaPBtn")));
@@ -52,8 +59,8 @@ namespace Security.Tests
             Form screen = Ui.Open(menu, "Algoritmi de criptare", "Playfair", "Criptare");
             Assert.Equal("Meet me at the old bridge after the rain stops", Ui.Text(screen, "txt_in"));
 
-            Ui.Type(screen, "txt_in", "Hide the gold, Jo");
-            Ui.Type(screen, "txt_cheie", "playfair example");
+            Ui.Type(screen, "txt_in", "Hide the gold, Joă");
+            Ui.Type(screen, "txt_cheie", "playfair exampleș");
             Ui.Click(screen, "button1");
             string ct = Ui.Text(screen, "txt_fin");
             Assert.StartsWith("BMODZBXDNA", ct);
@@ -61,6 +68,13 @@ namespace Security.Tests
             Ui.Type(screen, "txt_in", ct);
             Ui.Click(screen, "button2");
             Assert.Equal("HIDETHEGOLDIOX", Ui.Text(screen, "txt_fin"));
+        }
+
+        [Fact]
+        public void KeyOfPart008ReadsJAsIAndFillsTheGrid()
+        {
+            var playfair = new Laborator1.PlayFair();
+            Assert.Equal("IUMBOACDEFGHKLNPQRSTVWXYZ", playfair.Construieste_Matrice_Criptare(playfair.Prelucrare_Cheie("Jumbo")));
         }
     }
 }

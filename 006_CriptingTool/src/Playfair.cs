@@ -29,12 +29,16 @@ namespace CriptingTool
             return s;
         }
 
+        /// <summary>
+        /// Keeps only the letters A to Z and a to z: a letter with diacritics has no cell in the
+        /// 5x5 grid.
+        /// </summary>
         private string eliminaCaractereSpeciale(string sir)
         {
             string s = "";
             for (int i = 0; i < sir.Length; i++)
             {
-                if (Char.IsLetter(sir[i]))
+                if (Char.IsLetter(sir[i]) && sir[i] <= 'z')
                     s += sir[i];
             }
             return s;
@@ -105,10 +109,10 @@ namespace CriptingTool
                     s = s.Replace(" ", "");
                     s = grupuri2Litere(s);
                 }
-                // se transforma "aa" in "aXa"
+                // se transforma "aa" in "aXa", iar "XX" in "XZX"
                 if (s[i] == s[i + 1])
                 {
-                    s = s.Insert(i + 1, "X");
+                    s = s.Insert(i + 1, s[i] == 'X' ? "Z" : "X");
                     s = s.Replace(" ", "");
                     s = grupuri2Litere(s);
                 }
@@ -335,8 +339,8 @@ namespace CriptingTool
             string cheie = cheieTxtB.Text;
             string text = initialPTxtB.Text;
             char[,] matriceCheie = new char[5, 5];
-            // Only the first invalid character is reported. The box is cleared, but decryption
-            // then continues on the text that was already read.
+            // Only the first invalid character is reported. The box is cleared and nothing is
+            // decrypted.
             for (int i = 0; i < text.Length; i++)
             {
                 // 65 and 90 are the codes for 'A' and 'Z', so spaces, lowercase letters and J-free
@@ -345,7 +349,7 @@ namespace CriptingTool
                 {
                     MessageBox.Show("Textul introdus este invalid.Trebuie să introduci un text format doar litere capitale!");
                     initialPTxtB.Text = "";
-                    break;
+                    return;
                 }
             }
 

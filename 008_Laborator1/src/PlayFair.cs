@@ -13,10 +13,11 @@ namespace Laborator1
         {
             string rt = "";
             int i;
-            strCheie = strCheie.ToUpper();
+            strCheie = strCheie.ToUpper().Replace('J', 'I');
             for(i=0;i<strCheie.Length;i++)
             {
-                // Keeps only uppercase A to Z and drops repeated letters, so "HELLO" gives "HELO".
+                // Keeps only uppercase A to Z, with J read as I, and drops repeated letters, so
+                // "HELLO" gives "HELO".
                 if (strCheie[i] >= 'A' && strCheie[i] <= 'Z' && !rt.Contains(strCheie[i]))
                 {
                     rt = rt + strCheie[i];// adaugam in textul de retur doar literele ce nu s-au mai regasit

@@ -15,8 +15,9 @@ namespace Playfair
         private void button1_Click(object sender, EventArgs e)
         {
             string cf = "";
+            // Only A to Z and a to z are kept: a letter with diacritics has no cell in the grid.
             foreach (char c in txt_in.Text)
-                if (char.IsLetter(c))
+                if (char.IsLetter(c) && c <= 'z')
                     if (c == 'j' || c=='J') cf += "I";
                     else cf += c.ToString().ToUpper();
 
@@ -69,8 +70,8 @@ namespace Playfair
         }
 
         /// <summary>
-        /// Builds the 5×5 grid: distinct key letters first, then the rest of the alphabet without
-        /// J, filling row by row. The cleaned key is written back to txt_cheie.
+        /// Builds the 5×5 grid: distinct key letters A to Z first, then the rest of the alphabet
+        /// without J, filling row by row. The cleaned key is written back to txt_cheie.
         /// </summary>
         char [,] procesare_cheie()
         {
@@ -80,7 +81,7 @@ namespace Playfair
             for (int i = 0; i < distinct.Length; i++)
             {
                 char c = distinct[i];
-                if (char.IsLetter(c))
+                if (char.IsLetter(c) && c <= 'z')
                 {
                         if (c == 'j' || c == 'J') key += "I";
                         else key += c.ToString().ToUpper();
