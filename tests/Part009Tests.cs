@@ -7,8 +7,8 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// The keyed homophonic screens of parts 009 and 008; 009's write their result to a file in the
-    /// current folder.
+    /// The keyed homophonic screens of parts 009 and 008, and 004's keyed homophonic functions; 009's
+    /// screens write their result to a file in the current folder.
     /// </summary>
     public class Part009Tests : IDisposable
     {
@@ -41,6 +41,9 @@ namespace Security.Tests
             Assert.Matches("^[0-9]{16}$", codes);
             Assert.True(Ui.Get<Label>(criptare, "lblMesaj").Visible);
             Assert.Equal("", Ui.Text(criptare, "rbPT"));
+            // Without a key nothing is written, and the file keeps the last result.
+            Assert.Equal(new[] { "Introduceti cheia!" }, Ui.Answering(() => Ui.Click(criptare, "btnCripteaza")));
+            Assert.Equal(codes, File.ReadAllText("homophonic_criptare.txt").Trim());
 
             Form decriptare = Ui.Open(menu, "CSI", "ACA Homophonic", "Decriptare");
             Ui.Answering(() => Ui.Click(decriptare, "btnAlegeFis"), Path.Combine(folder, "homophonic_criptare.txt"));
@@ -51,6 +54,24 @@ namespace Security.Tests
 
             Ui.Type(decriptare, "rb_CT", codes);
             Assert.Equal(new[] { "Introduceti cheia!" }, Ui.Answering(() => Ui.Click(decriptare, "btnDecripteaza")));
+            Assert.Equal("IUMPOVER", File.ReadAllText("homophonic_decriptare.txt").Trim());
+        }
+
+        [Fact]
+        public void KeyedHomophonicOfPart004ReadsTheKeyAloneWhateverCameBefore()
+        {
+            string codes = string.Concat(Enumerable.Range(0, 100).Select(i => i.ToString("00")));
+            string Decrypt(string key) => Caesar.functii.Decrypt_Homophonic2(codes, key);
+
+            Decrypt("ABCD");
+            Assert.Equal(Decrypt("JOBS"), Decrypt("IOBS"));
+            string first = Decrypt("ŞOBS");
+            Decrypt("ZZZZ");
+            Assert.Equal(first, Decrypt("ŞOBS"));
+
+            // A key of fewer than four letters still gives a grid that decrypts what it encrypted.
+            string text = string.Concat(Enumerable.Repeat("HELLOWORLD", 3));
+            Assert.Equal(text, Caesar.functii.Decrypt_Homophonic2(Caesar.functii.Encrypt_Homophonic2(text, "OB"), "OB"));
         }
 
         [Fact]

@@ -370,7 +370,8 @@ namespace Caesar
         /// <summary>
         /// Fills math2 with a 5x25 grid: row 0 holds the 25-letter alphabet without J, and rows 1
         /// to 4 each hold 25 two-digit codes rotated by the alphabet position of one key letter.
-        /// The key needs at least four characters, or cheie[i] throws.
+        /// The key keeps only the letters of row 0, with J read as I; a key of fewer than four
+        /// such letters is completed with A, which leaves its rows unrotated.
         /// </summary>
         public static void generaremath2(string cheie)
         {
@@ -386,7 +387,8 @@ namespace Caesar
               aux_array.Add(d2);
               aux_array.Add(e2);
             
-            cheie = cheie.ToUpper();
+            cheie = new string(cheie.ToUpper().Replace('J', 'I').Where(c => a1.Contains(c.ToString())).ToArray());
+            cheie = cheie.PadRight(4, 'A');
             for (int i = 0; i < 25; i++)
             {
                 math2[0, i] = a1[i];
@@ -395,9 +397,6 @@ namespace Caesar
             {
                 for(int j =0; j < 25; j++)
                 {
-                    // A key letter with no match in a1 (J, or anything that is not a letter)
-                    // leaves its row of math2 unchanged from the previous call, or null on the
-                    // first call.
                     if(cheie[i].ToString() == a1[j].ToString())
                     {
                         // Rotating by j places code "01" (or "26", "51", "76") under letter j. For

@@ -40,17 +40,16 @@ namespace Laborator1
 
         private void btnCripteaza_Click(object sender, EventArgs e)
         {
-            // Relative path, so the file lands in the current working directory. The name must
-            // match the lblMesaj text in the designer.
-            StreamWriter file = new StreamWriter("homophonic_criptare.txt");
-            
             if (rbKey.Text == "")
             {
                 MessageBox.Show("Introduceti cheia!");
-                file.Close();
             }
             else
             {
+                // Relative path, so the file lands in the current working directory. The name must
+                // match the lblMesaj text in the designer. It is opened only here, so a missing
+                // key leaves the last result in place.
+                StreamWriter file = new StreamWriter("homophonic_criptare.txt");
                 file.WriteLine(Algoritmi.ACAHomophonicCriptare(rbPT.Text,rbKey.Text));
 
                 rbPT.Text = "";

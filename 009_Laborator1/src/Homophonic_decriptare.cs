@@ -38,17 +38,16 @@ namespace Laborator1
 
         private void btnDecripteaza_Click(object sender, EventArgs e)
         {
-            // Relative path, resolved against the current working directory. Keep the name in step
-            // with the lblMesaj text, which tells the user where to look.
-            StreamWriter file = new StreamWriter("homophonic_decriptare.txt");
-
             if (rbKey.Text == "")
             {
                 MessageBox.Show("Introduceti cheia!");
-                file.Close();
             }
             else
             {
+                // Relative path, resolved against the current working directory. Keep the name in
+                // step with the lblMesaj text, which tells the user where to look. It is opened only
+                // here, so a missing key leaves the last result in place.
+                StreamWriter file = new StreamWriter("homophonic_decriptare.txt");
                 file.WriteLine(Algoritmi.ACAHomophonicDecriptare(rb_CT.Text,rbKey.Text));
 
                 rb_CT.Text = "";
