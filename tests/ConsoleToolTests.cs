@@ -39,9 +39,12 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void WithoutInTxtOnlyThePromptIsPrinted()
+        public void WithoutInTxtTheErrorThenThePromptIsPrinted()
         {
-            Assert.Equal("Press any key to exit.\n", Run(TempFolder.Make()));
+            string[] lines = Run(TempFolder.Make()).Split('\n');
+            Assert.Equal(3, lines.Length);
+            Assert.Contains("in.txt", lines[0]);
+            Assert.Equal("Press any key to exit.", lines[1]);
         }
     }
 }

@@ -120,6 +120,10 @@ namespace Security.Tests
             Ui.Click(decriptare, "btnDecripteaza");
             Assert.Equal("ATTACKAT1200AM", Ui.Text(decriptare, "txtPT"));
 
+            Ui.Type(decriptare, "txtCT", "B" + ct.Substring(1));
+            Ui.Click(decriptare, "btnDecripteaza");
+            Assert.Equal("Textul criptat trebuie sa contina doar literele ADFGVX !!!", Ui.Text(decriptare, "txtPT"));
+
             Ui.Type(decriptare, "txtCT", ct.Substring(1));
             Ui.Click(decriptare, "btnDecripteaza");
             Assert.Equal("Lungimea textului criptat trebuie sa fie multiplu de lungimea celei de-a doua chei!!!", Ui.Text(decriptare, "txtPT"));

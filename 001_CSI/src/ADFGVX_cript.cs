@@ -280,7 +280,7 @@ namespace CSI
                     {
                         if (matriceTran[i].elemente[j] == '-')
                         {
-                            int randomNum = random.Next(0, alfabetTemporar.Length - 1);
+                            int randomNum = random.Next(0, alfabetTemporar.Length);
                             matriceTran[i].elemente[j] = (alfabetTemporar[randomNum]);
                         }
                     }

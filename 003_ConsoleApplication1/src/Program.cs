@@ -24,7 +24,9 @@ namespace ConsoleApplication1
                 Console.WriteLine(S);
             }
             catch (IOException e)
-            { }
+            {
+                Console.WriteLine(e.Message);
+            }
 
             // Reached even when reading fails, so the prompt still shows.
             Console.WriteLine("Press any key to exit.");

@@ -322,6 +322,7 @@ namespace CSI_Algoritmi
                 return "Lipsa text / cheie !!!";
 
             if (ct.Length % key2.Length != 0) return "Lungimea textului criptat trebuie sa fie multiplu de lungimea celei de-a doua chei!!!";
+            if (ct.Any(c => !"ADFGVX".Contains(c))) return "Textul criptat trebuie sa contina doar literele ADFGVX !!!";
 
             // pas 1 decriptare: inverseaza coloanele aranjate crescator
             int lungtam = (int)Math.Ceiling((decimal)ct.Length / key2.Length);

@@ -30,9 +30,9 @@ namespace CSI_Algoritmi
 
                 //setam denumirea fisierului pentru  salvarea rezultatului
                 int index = dlgDeschide.FileName.LastIndexOf('.');
-                // With no dot the suffix is appended: "msg" becomes "msg_decriptat", while
-                // "msg.txt" becomes "msg_decriptat.txt".
-                if (index < 0)
+                // With no dot in the file name the suffix is appended: "msg" (or "x.y\msg") becomes
+                // "msg_decriptat", while "msg.txt" becomes "msg_decriptat.txt".
+                if (index <= dlgDeschide.FileName.LastIndexOf('\\'))
                     index = dlgDeschide.FileName.Length;
                 string beforeDot = dlgDeschide.FileName.Substring(0, index);
                 string afterDot = dlgDeschide.FileName.Substring(index);

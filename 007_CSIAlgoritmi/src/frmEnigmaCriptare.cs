@@ -40,9 +40,9 @@ namespace CSI_Algoritmi
 
                 //setam denumirea fisierului pentru  salvarea rezultatului
                 int index = dlgDeschide.FileName.LastIndexOf('.');
-                // With no dot the suffix goes at the end: "in" becomes "in_criptat", while "a.txt"
-                // becomes "a_criptat.txt".
-                if (index < 0)
+                // With no dot in the file name the suffix goes at the end: "in" (or "x.y\in")
+                // becomes "in_criptat", while "a.txt" becomes "a_criptat.txt".
+                if (index <= dlgDeschide.FileName.LastIndexOf('\\'))
                     index = dlgDeschide.FileName.Length;
                 string beforeDot = dlgDeschide.FileName.Substring(0, index);
                 string afterDot = dlgDeschide.FileName.Substring(index);

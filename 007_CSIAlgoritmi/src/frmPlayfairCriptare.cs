@@ -31,7 +31,7 @@ namespace CSI_Algoritmi
                 
                 // obtine numele fisierului implicit de scriere 
                 int poz = dlgDeschide.FileName.LastIndexOf('.');
-                if (poz < 0) poz = dlgDeschide.FileName.Length;
+                if (poz <= dlgDeschide.FileName.LastIndexOf('\\')) poz = dlgDeschide.FileName.Length;
                 string numeFis = dlgDeschide.FileName.Substring(0, poz);
                 string extensie = dlgDeschide.FileName.Substring(poz);
                 dlgSalveaza.FileName = numeFis + "_criptat" + extensie;
