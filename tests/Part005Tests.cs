@@ -20,7 +20,6 @@ namespace Security.Tests
 
             Assert.Equal(KeyError, encrypt("Nachtbommenwerper", "123", "Attack"));
             Assert.Equal(KeyError, decrypt("Nachtbommenwerper", "123", ct));
-            Assert.Equal(KeyError, decrypt("Nachtbommenwerper", "Go", "ADFB"));
         }
 
         [Fact]

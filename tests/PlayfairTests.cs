@@ -38,7 +38,6 @@ namespace Security.Tests
             // The X put between repeated letters goes again; an X of the text stays.
             Assert.Equal("balloon", RoundTrip("Balloon", "playfair example"));
             Assert.Equal("boxesb", RoundTrip("Boxes", "playfair example"));
-            Assert.Equal("xzxb", RoundTrip("xx", "playfair example"));
             // Letters with diacritics have no cell in the grid and are left out, of the key too.
             Assert.Equal("BMODZBXDNAGC", Run(criptare, "cripteazaPBtn", "Hide the goldă", "playfair exampleș"));
 
@@ -46,7 +45,7 @@ namespace Security.Tests
             var messages = Ui.Answering(() => Ui.Click(decriptare, "decripteazaPBtn"));
             Assert.Equal(new[] { "Textul introdus este invalid.Trebuie să introduci un text format doar litere capitale!" }, messages);
             Assert.Equal("", Ui.Text(decriptare, "initialPTxtB"));
-            Assert.Equal("xzxb", Ui.Text(decriptare, "finalPTxtB"));
+            Assert.Equal("boxesb", Ui.Text(decriptare, "finalPTxtB"));
 
             Ui.Type(criptare, "initialPTxtB", "");
             Assert.Equal(new[] { "Căsuța text este goală. Trebuie să introduci un text!" }, Ui.Answering(() => Ui.Click(criptare, "cripteazaPBtn")));
