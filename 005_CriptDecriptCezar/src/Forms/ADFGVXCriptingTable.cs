@@ -17,40 +17,40 @@ namespace CriptDecriptCezar.Forms
 
         internal static string encriptChars(string _KEY1, string _KEY2, string _PT)
         {
-            string outputP = _KEY1.ToUpper();
-            string key = _KEY2.ToUpper();
+            string key1 = _KEY1.ToUpper();
+            string key2 = _KEY2.ToUpper();
             string inputP = _PT.ToUpper();
             string outputSign = string.Empty;
             // Only an empty second key stops encryption; a text whose length is not a multiple
             // of the second key length is padded below.
-            outputSign = prepareTextandKeys(ref inputP, ref outputP, ref key);
-            if (key.Length == 0)
+            outputSign = prepareTextandKeys(ref inputP, ref key1, ref key2);
+            if (key2.Length == 0)
                 return outputSign + "*";
             outputSign = string.Empty;
 
-            Forms.ADFGVXCriptingTable.PreCriptingTable(outputP);
+            PreCriptingTable(key1);
 
             int i = 0;
             while(i<inputP.Length)
             {
                 // Each matched letter becomes a row symbol followed by a column symbol, so the
                 // output is twice the length of the filtered text.
-                for(int j = 0; j<Forms.ADFGVXCriptingTable.position.Count;j++)
-                    for(int k = 0; k < Forms.ADFGVXCriptingTable.position.Count;k++)
-                        if (inputP[i].ToString().Equals(Forms.ADFGVXCriptingTable.preCriptingTable[j, k]))
-                            outputSign += Forms.ADFGVXCriptingTable.position[j] + Forms.ADFGVXCriptingTable.position[k];
+                for(int j = 0; j<position.Count;j++)
+                    for(int k = 0; k < position.Count;k++)
+                        if (inputP[i].ToString().Equals(preCriptingTable[j, k]))
+                            outputSign += position[j] + position[k];
                 i++;
             }
             inputP = outputSign;
-            CriptingTable(key, inputP, true);
+            CriptingTable(key2, inputP, true);
 
             int criptingTableLenght = criptingTable.GetLength(1);
             outputSign = string.Empty;
 
             // Reads rows in rank order, each row giving all its symbols except the final rank
             // cell.
-            for (int rank = 1; rank <= key.Length; rank++)
-                for (int j = 0; j<key.Length;j++)
+            for (int rank = 1; rank <= key2.Length; rank++)
+                for (int j = 0; j<key2.Length;j++)
                     if(criptingTable[j,criptingTableLenght-1].Equals(rank.ToString()))
                        for(int k = 0; k < criptingTableLenght - 1; k++)
                             outputSign += criptingTable[j, k];
@@ -161,11 +161,11 @@ namespace CriptDecriptCezar.Forms
 
         internal static string decriptChars(string _KEY1, string _KEY2, string _CT)
         {
-            string outputP = _KEY1.ToUpper();
-            string key = _KEY2.ToUpper();
+            string key1 = _KEY1.ToUpper();
+            string key2 = _KEY2.ToUpper();
             string inputS = _CT.ToUpper();
             string outputSign = string.Empty;
-            outputSign = prepareTextandKeys(ref inputS, ref outputP, ref key);
+            outputSign = prepareTextandKeys(ref inputS, ref key1, ref key2);
             // Each letter must be one of the six labels of the square.
             if (outputSign == string.Empty && inputS.Any(c => !position.ContainsValue(c.ToString())))
                 outputSign = "Is the message or key 2 correct?";
@@ -174,16 +174,16 @@ namespace CriptDecriptCezar.Forms
             if (outputSign != string.Empty)
                 return outputSign + "*";
 
-            CriptingTable(key, inputS, false);
+            CriptingTable(key2, inputS, false);
             int criptingTableLenght = criptingTable.GetLength(1);
 
             for (int i = 0; i < criptingTableLenght - 1; i++)
-                for (int j = 0; j < key.Length; j++)
+                for (int j = 0; j < key2.Length; j++)
                     outputSign += criptingTable[j, i];
             inputS = outputSign;
             outputSign = string.Empty;
 
-            Forms.ADFGVXCriptingTable.PreCriptingTable(outputP);
+            PreCriptingTable(key1);
             int keyIndex1 = -1;
             int keyIndex2 = -1;
             // Symbols are taken in pairs: the first is the row index, the second the column index.
@@ -196,7 +196,7 @@ namespace CriptDecriptCezar.Forms
                     if (pair.Value.Equals(inputS[i+1].ToString()))
                         keyIndex2 = pair.Key;
                 }
-                outputSign += ADFGVXCriptingTable.preCriptingTable[keyIndex1, keyIndex2];
+                outputSign += preCriptingTable[keyIndex1, keyIndex2];
             }
             return outputSign;
         }
