@@ -302,11 +302,11 @@ namespace CSI_Algoritmi
             // citeste coloanele in ordinea crescatoare a literelor din a doua cheie
             char[] sorted = key2.ToArray();
             Array.Sort(sorted);
-            string stam = new string(sorted);
+            string sortedKey = new string(sorted);
             sb.Clear();
             for (int i = 0; i < key2.Length; ++i)
                   for (int j = 0; j < lungimeCT; ++j)
-                       sb.Append(matrix[key2.IndexOf(stam[i]), j]);
+                       sb.Append(matrix[key2.IndexOf(sortedKey[i]), j]);
 
             return sb.ToString();
         }
@@ -325,19 +325,19 @@ namespace CSI_Algoritmi
             if (ct.Any(c => !"ADFGVX".Contains(c))) return "Textul criptat trebuie sa contina doar literele ADFGVX !!!";
 
             // pas 1 decriptare: inverseaza coloanele aranjate crescator
-            int lungtam = (int)Math.Ceiling((decimal)ct.Length / key2.Length);
+            int lungimeCT = (int)Math.Ceiling((decimal)ct.Length / key2.Length);
             char[] sorted = key2.ToArray();
             Array.Sort(sorted);
-            string stam = new string(sorted);
-            char[,] matrie = new char[key2.Length, lungtam];
+            string sortedKey = new string(sorted);
+            char[,] matrix = new char[key2.Length, lungimeCT];
             for (int i = 0; i < ct.Length; ++i)
-                matrie[i % key2.Length, i / key2.Length] = ct[stam.IndexOf(key2[i % key2.Length]) * lungtam + i / key2.Length];
+                matrix[i % key2.Length, i / key2.Length] = ct[sortedKey.IndexOf(key2[i % key2.Length]) * lungimeCT + i / key2.Length];
             
             // pas 2: citeste matricea anterioara pe linii
             StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < lungtam; ++i)
+            for (int i = 0; i < lungimeCT; ++i)
                     for (int j = 0; j < key2.Length; ++j)
-                            sb.Append(matrie[j, i]);
+                            sb.Append(matrix[j, i]);
 
             ct = sb.ToString();
             sb.Clear();
@@ -380,7 +380,7 @@ namespace CSI_Algoritmi
             // Four rows of 25 give 100 numbers; % 100 turns the last, 100, into 0, so every cell
             // holds a distinct two-digit value from 00 to 99.
             const int MATRIX_SIZE = KEY_LETTERS * ALPHABET_SIZE;
-            int[,] enigma2matrix = new int[KEY_LETTERS, ALPHABET_SIZE];
+            int[,] acaMatrix = new int[KEY_LETTERS, ALPHABET_SIZE];
 
             int currentNumber = 0;
             for (int line = 0; line < KEY_LETTERS; ++line)
@@ -392,13 +392,13 @@ namespace CSI_Algoritmi
                 // Umple liniile de la range : lungimea alfabetului, modulo size of matrix.
                 for (int column = current; column < ALPHABET_SIZE; ++column)
                 {
-                    enigma2matrix[line, column] = ++currentNumber % MATRIX_SIZE;
+                    acaMatrix[line, column] = ++currentNumber % MATRIX_SIZE;
                 }
 
                 // Umple cu rest de liniile de la 0 pana la pozitia de inceput
                 for (int column = 0; column < current; ++column)
                 {
-                    enigma2matrix[line, column] = ++currentNumber % MATRIX_SIZE;
+                    acaMatrix[line, column] = ++currentNumber % MATRIX_SIZE;
                 }
             }
 
@@ -410,10 +410,10 @@ namespace CSI_Algoritmi
                 int val = others.IndexOf(pt[i]);  // caracterul din pt[]
                 // pt fiecare caracter, alege random linia ACA matricii
                 int indexAcaMatrix = rand.Next(KEY_LETTERS);
-                int indexEnigmaMatrix = enigma2matrix[indexAcaMatrix, val];
+                int number = acaMatrix[indexAcaMatrix, val];
                 // Two digits per letter, e.g. 7 becomes "07", so decryption can split the text
                 // into fixed pairs.
-                sb.Append(indexEnigmaMatrix.ToString("00"));
+                sb.Append(number.ToString("00"));
             }
 
             return sb.ToString();
@@ -435,7 +435,7 @@ namespace CSI_Algoritmi
             const int KEY_LETTERS = 4;
             const int ALPHABET_SIZE = 25;
             const int MATRIX_SIZE = KEY_LETTERS * ALPHABET_SIZE;
-            int[,] enigma2matrix = new int[KEY_LETTERS, ALPHABET_SIZE];
+            int[,] acaMatrix = new int[KEY_LETTERS, ALPHABET_SIZE];
 
             int currentNumber = 0;
             for (int line = 0; line < KEY_LETTERS; ++line)
@@ -445,13 +445,13 @@ namespace CSI_Algoritmi
                 // Umple liniile de la range : lungimea alfabetului, modulo size of matrix.
                 for (int column = current; column < ALPHABET_SIZE; ++column)
                 {
-                    enigma2matrix[line, column] = ++currentNumber % MATRIX_SIZE;
+                    acaMatrix[line, column] = ++currentNumber % MATRIX_SIZE;
                 }
 
                 // Umple cu rest de liniile de la 0 pana la pozitia de inceput
                 for (int column = 0; column < current; ++column)
                 {
-                    enigma2matrix[line, column] = ++currentNumber % MATRIX_SIZE;
+                    acaMatrix[line, column] = ++currentNumber % MATRIX_SIZE;
                 }
             }
 
@@ -465,7 +465,7 @@ namespace CSI_Algoritmi
                     {
                         // All values are distinct, so at most one cell matches; a pair that is in
                         // no cell adds nothing to the output.
-                        if (enigma2matrix[line, column] == val)
+                        if (acaMatrix[line, column] == val)
                             sb.Append(others[column]);
                     }
                 }
