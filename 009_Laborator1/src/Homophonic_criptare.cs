@@ -30,9 +30,9 @@ namespace Laborator1
                 {
                     rbPT.LoadFile(ofd.FileName, RichTextBoxStreamType.PlainText);
                 }
-                catch (Exception selectedFile)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("Error: Could not read file from disk. Original error: " + selectedFile.Message);
+                    MessageBox.Show("Error: Could not read file from disk. Original error: " + ex.Message);
                 }
             }
             
