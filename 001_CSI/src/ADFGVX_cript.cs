@@ -161,7 +161,7 @@ namespace CSI
             // The row count defaults to the key length and only grows when that square is too
             // small.
             if (dimSuplimentara * dimEffLungimeMatrice < lungime)
-                dimEffLungimeMatrice = (int)Math.Ceiling((double)lungime / (double)dimSuplimentara);
+                dimEffLungimeMatrice = (int)Math.Ceiling((double)lungime / dimSuplimentara);
 
             List<elMatrice> matriceTrans = new List<elMatrice>();
             for (int i = 0; i< dimSuplimentara; i++)

@@ -122,7 +122,7 @@ namespace CSI
                 pozitiiSortate[i] = alfabet.IndexOf(cheie2[i]);
             }
             if (dimSuplimentara * dimEffLungimeMatrice < lungime)
-                dimEffLungimeMatrice = (int)Math.Ceiling((double)lungime / (double)dimSuplimentara);
+                dimEffLungimeMatrice = (int)Math.Ceiling((double)lungime / dimSuplimentara);
 
             List<elMatrice> matriceTrans = new List<elMatrice>();
             for (int i = 0; i < dimSuplimentara; i++)

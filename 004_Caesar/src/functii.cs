@@ -397,7 +397,7 @@ namespace Caesar
             {
                 for(int j =0; j < 25; j++)
                 {
-                    if(cheie[i].ToString() == a1[j].ToString())
+                    if(cheie[i].ToString() == a1[j])
                     {
                         // Rotating by j places code "01" (or "26", "51", "76") under letter j. For
                         // example, key letter D (j = 3) makes row 1 read "23","24","25","01",...
@@ -433,7 +433,7 @@ namespace Caesar
                         for (int j = 1; j < 5; j++)
                         {
                             // Column i of rows 1 to 4 holds the four codes for this letter.
-                            aux2[j - 1] = math2[j, i];;
+                            aux2[j - 1] = math2[j, i];
                         }
                         text += aux2[GenerareAleatorieNumar(aux2.Length)];
                     }

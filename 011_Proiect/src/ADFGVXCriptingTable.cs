@@ -38,7 +38,7 @@ namespace Proiect
                 for (int j = 0; j < position.Count; ++j)
                     for (int k = 0; k < position.Count; ++k)
                         if (T[i].ToString().Equals(preCriptingTable[j, k]))
-                            CT = CT + position[j].ToString() + position[k].ToString();
+                            CT = CT + position[j] + position[k];
 
             T = CT; // message stored in numbers
 
